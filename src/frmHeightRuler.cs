@@ -184,9 +184,8 @@ namespace PixelRuler
                         g.FillRectangle(Brushes.White, rectangle);
 
                         // Turns screen pixels back to unscaled units, for example h 200 at Zoom
-                        // 2.0 shows 100. This branch has no "0" format, unlike the bottom-start
-                        // branch, so fractions can print.
-                        g.DrawString(System.Convert.ToString((double)h / this.Zoom), fnt, Brushes.Black, rectangle);
+                        // 2.0 shows 100, rounded to whole pixels like the bottom-start branch.
+                        g.DrawString(((double)h / this.Zoom).ToString("0"), fnt, Brushes.Black, rectangle);
                     }
 
                     h += this.HeightPitch;

@@ -320,7 +320,7 @@ namespace PixelRuler
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(23, 12);
             this.label11.TabIndex = 20;
-            this.label11.Text = "横：";
+            this.label11.Text = "縦：";
             // 
             // btnDispWidthRulerSmall
             // 
@@ -339,7 +339,7 @@ namespace PixelRuler
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(23, 12);
             this.label10.TabIndex = 19;
-            this.label10.Text = "縦：";
+            this.label10.Text = "横：";
             // 
             // btnDispSmall
             // 
