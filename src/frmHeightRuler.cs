@@ -57,9 +57,9 @@ namespace PixelRuler
             // bottom-start layout draws its first tick there.
             this.Height = Convert.ToInt32((double)heightSzie * this.Zoom)+1;
             // Pitch is rounded to whole pixels after scaling, for example pitch 3 at 50% gives 2,
-            // not 1.5. Labels divide by Zoom, so rounding here skews the printed values at such
-            // zooms.
-            this.HeightPitch = Convert.ToInt32((double)heightPitch * this.Zoom);
+            // not 1.5, and is at least 1. Labels divide by Zoom, so rounding here skews the printed
+            // values at such zooms.
+            this.HeightPitch = Math.Max(1, Convert.ToInt32((double)heightPitch * this.Zoom));
             this.IsUnderStart = isUnderStart;
             if (isFontColorWhite)
             {

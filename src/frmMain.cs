@@ -64,32 +64,33 @@ namespace PixelRuler
             try
             {
                 //ファイルを読み込む
-                System.IO.FileStream fs = new System.IO.FileStream(
+                using (System.IO.FileStream fs = new System.IO.FileStream(
                     PixelRulerDatFile, System.IO.FileMode.Open,
-                    System.IO.FileAccess.Read);
+                    System.IO.FileAccess.Read))
+                {
+                    //デシリアライザ(逆シリアル化をする機能)の作成
+                    XmlSerializer f =
+                        new XmlSerializer(typeof(PixelRulerSettings));
+                    //シリアライザから作成データを読み込む
+                    PixelRulerSettings p = (PixelRulerSettings)f.Deserialize(System.Xml.XmlReader.Create(fs)); //逆直列化
 
-                //デシリアライザ(逆シリアル化をする機能)の作成
-                XmlSerializer f =
-                    new XmlSerializer(typeof(PixelRulerSettings));
-                //シリアライザから作成データを読み込む
-                PixelRulerSettings p = (PixelRulerSettings)f.Deserialize(System.Xml.XmlReader.Create(fs)); //逆直列化
+                    //プロパティを画面項目に設定
+                    txtFrmWidth.Text = p.txtFrmWidth;
+                    // A text field absent from the XML deserializes as null, which leaves the text box
+                    // empty until the ruler buttons reject it.
+                    txtWidthPitch.Text = p.txtWidthPitch;
+                    chkIsRightStart.Checked = p.chkIsRightStart;
+                    txtFrmHight.Text = p.txtFrmHight;
+                    txtHightPitch.Text = p.txtHightPitch;
+                    chkIsUnderStart.Checked = p.chkIsUnderStart;
+                    chkRulerWhite.Checked = p.chkRulerWhite;
+                    // Setting Checked raises CheckedChanged, so a saved true here also applies TopMost
+                    // at startup.
+                    chkDispTopMost.Checked = p.chkDispTopMost;
 
-                //プロパティを画面項目に設定
-                txtFrmWidth.Text = p.txtFrmWidth;
-                // A text field absent from the XML deserializes as null, which leaves the text box
-                // empty until the ruler buttons reject it.
-                txtWidthPitch.Text = p.txtWidthPitch;
-                chkIsRightStart.Checked = p.chkIsRightStart;
-                txtFrmHight.Text = p.txtFrmHight;
-                txtHightPitch.Text = p.txtHightPitch;
-                chkIsUnderStart.Checked = p.chkIsUnderStart;
-                chkRulerWhite.Checked = p.chkRulerWhite;
-                // Setting Checked raises CheckedChanged, so a saved true here also applies TopMost
-                // at startup.
-                chkDispTopMost.Checked = p.chkDispTopMost;
-
-                //ファイルを閉じる
-                fs.Close();
+                    //ファイルを閉じる
+                    fs.Close();
+                }
             }
             catch
             {
@@ -137,17 +138,19 @@ namespace PixelRuler
             try
             {
                 //ファイルに書き出す
-                System.IO.FileStream fs = new System.IO.FileStream(
+                using (System.IO.FileStream fs = new System.IO.FileStream(
                     PixelRulerDatFile,
                     System.IO.FileMode.Create,
-                    System.IO.FileAccess.Write);
-                //シリアライザ(シリアル化する機能)の作成
-                XmlSerializer f =
-                    new XmlSerializer(typeof(PixelRulerSettings));
-                //シリアライザにシリアライズする構造体を渡し書き込む
-                f.Serialize(fs, p);
-                //ファイルを閉じる
-                fs.Close();
+                    System.IO.FileAccess.Write))
+                {
+                    //シリアライザ(シリアル化する機能)の作成
+                    XmlSerializer f =
+                        new XmlSerializer(typeof(PixelRulerSettings));
+                    //シリアライザにシリアライズする構造体を渡し書き込む
+                    f.Serialize(fs, p);
+                    //ファイルを閉じる
+                    fs.Close();
+                }
             }
             catch
             {

@@ -46,8 +46,8 @@ namespace PixelRuler
             this.Zoom = (double)zoom / (double)100;
             this.FrmWidhtSize = Convert.ToInt32((double)widthSize * this.Zoom);
             // Pitch is rounded to whole pixels after scaling, for example pitch 5 at 110% gives 6
-            // instead of 5.5. Labels divide by Zoom and do not correct for this.
-            this.WidthPitch = Convert.ToInt32((double)widthPitch * this.Zoom);
+            // instead of 5.5, and is at least 1. Labels divide by Zoom and do not correct for this.
+            this.WidthPitch = Math.Max(1, Convert.ToInt32((double)widthPitch * this.Zoom));
             this.IsRightStart = isRightStart;
             // The extra pixel keeps the tick drawn at x equal to FrmWidhtSize on screen, so both
             // end ticks stay visible.

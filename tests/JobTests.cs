@@ -121,6 +121,14 @@ namespace PixelRuler.Tests
             // The "0" label stands at the end the ruler counts from.
             Assert.True(AnyDark(left[1], 0, 7, 0, 19) && !AnyDark(left[1], 741, 750, 0, 19));
             Assert.True(AnyDark(right[1], 741, 750, 0, 19) && !AnyDark(right[1], 0, 7, 0, 19));
+
+            // Pitch 2 at 10% rounds to no pixel: the ruler still opens, with a tick on every pixel.
+            Get<TextBox>(main, "txtFrmWidth").Text = "1000";
+            Get<TextBox>(main, "txtWidthPitch").Text = "2";
+            Get<TextBox>(main, "txtZoom").Text = "10";
+            Bitmap[] fine = Open<frmWidthRuler>(main, "btnDispWidthRuler", "pnlTopRuler");
+            Assert.Equal(101, Rulers<frmWidthRuler>().Last().Width);
+            Assert.True(Dark(fine[0], 99, 5) && Dark(fine[0], 100, 5));
         }
 
         [Fact]
@@ -138,6 +146,13 @@ namespace PixelRuler.Tests
             Assert.True(AnyDark(top[1], 4, 9, 0, 12) && !AnyDark(bottom[1], 4, 9, 0, 12));
             // The label at 160 pixels reads 107, in whole pixels: a fraction would run on down its box.
             Assert.True(AnyDark(top[1], 4, 9, 160, 180) && !AnyDark(top[1], 4, 9, 215, 255));
+
+            Get<TextBox>(main, "txtFrmHight").Text = "1000";
+            Get<TextBox>(main, "txtHightPitch").Text = "2";
+            Get<TextBox>(main, "txtZoom").Text = "10";
+            Bitmap[] fine = Open<frmHeightRuler>(main, "btnDispHeightRuler", "pnlLeftRuler");
+            Assert.Equal(101, Rulers<frmHeightRuler>().Last().Height);
+            Assert.True(Dark(fine[0], 5, 99) && Dark(fine[0], 5, 100));
         }
 
         [Theory]
