@@ -55,7 +55,7 @@ namespace PixelRuler
             this.FrmHeightSize = Convert.ToInt32((double)heightSzie * this.Zoom);
             // The extra pixel keeps the tick at y equal to FrmHeightSize inside the form. The
             // bottom-start layout draws its first tick there.
-            this.Height = Convert.ToInt32((double)heightSzie * this.Zoom)+1;
+            this.Height = this.FrmHeightSize + 1;
             // Pitch is rounded to whole pixels after scaling, for example pitch 3 at 50% gives 2,
             // not 1.5, and is at least 1. Labels divide by Zoom, so rounding here skews the printed
             // values at such zooms.
