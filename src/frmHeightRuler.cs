@@ -49,17 +49,17 @@ namespace PixelRuler
 
             // Converts a percentage to a multiplier: zoom 200 gives 2.0 and zoom 50 gives 0.5.
             // Pixel length, tick pitch and label values all depend on it.
-            this.Zoom = (double)zoom / (double)100;
+            this.Zoom = (double)zoom / 100;
             // Ruler length in screen pixels, for example 300 at 150% gives 450. Convert.ToInt32
             // rounds half to even, so 0.5 cases can land one pixel low.
-            this.FrmHeightSize = Convert.ToInt32((double)heightSzie * this.Zoom);
+            this.FrmHeightSize = Convert.ToInt32(heightSzie * this.Zoom);
             // The extra pixel keeps the tick at y equal to FrmHeightSize inside the form. The
             // bottom-start layout draws its first tick there.
             this.Height = this.FrmHeightSize + 1;
             // Pitch is rounded to whole pixels after scaling, for example pitch 3 at 50% gives 2,
             // not 1.5, and is at least 1. Labels divide by Zoom, so rounding here skews the printed
             // values at such zooms.
-            this.HeightPitch = Math.Max(1, Convert.ToInt32((double)heightPitch * this.Zoom));
+            this.HeightPitch = Math.Max(1, Convert.ToInt32(heightPitch * this.Zoom));
             this.IsUnderStart = isUnderStart;
             if (isFontColorWhite)
             {
@@ -185,7 +185,7 @@ namespace PixelRuler
 
                         // Turns screen pixels back to unscaled units, for example h 200 at Zoom
                         // 2.0 shows 100, rounded to whole pixels like the bottom-start branch.
-                        g.DrawString(((double)h / this.Zoom).ToString("0"), fnt, Brushes.Black, rectangle);
+                        g.DrawString((h / this.Zoom).ToString("0"), fnt, Brushes.Black, rectangle);
                     }
 
                     h += this.HeightPitch;
@@ -206,7 +206,7 @@ namespace PixelRuler
                         g.FillRectangle(Brushes.White, rectangle);
                         // Distance from the bottom edge in unscaled units, for example position
                         // 100 with a height of 300 at Zoom 1 shows 200.
-                        g.DrawString(((double)(this.FrmHeightSize - position) / this.Zoom).ToString("0"), fnt, Brushes.Black, rectangle);
+                        g.DrawString(((this.FrmHeightSize - position) / this.Zoom).ToString("0"), fnt, Brushes.Black, rectangle);
                     }
 
                     position -= this.HeightPitch;

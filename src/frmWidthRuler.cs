@@ -43,11 +43,11 @@ namespace PixelRuler
             this.InitializeComponent();
             // Converts the percentage into a multiplier, for example 150 gives 1.5. The field's
             // initializer of 100 is only used by the parameterless constructor.
-            this.Zoom = (double)zoom / (double)100;
-            this.FrmWidhtSize = Convert.ToInt32((double)widthSize * this.Zoom);
+            this.Zoom = (double)zoom / 100;
+            this.FrmWidhtSize = Convert.ToInt32(widthSize * this.Zoom);
             // Pitch is rounded to whole pixels after scaling, for example pitch 5 at 110% gives 6
             // instead of 5.5, and is at least 1. Labels divide by Zoom and do not correct for this.
-            this.WidthPitch = Math.Max(1, Convert.ToInt32((double)widthPitch * this.Zoom));
+            this.WidthPitch = Math.Max(1, Convert.ToInt32(widthPitch * this.Zoom));
             this.IsRightStart = isRightStart;
             // The extra pixel keeps the tick drawn at x equal to FrmWidhtSize on screen, so both
             // end ticks stay visible.
@@ -157,7 +157,7 @@ namespace PixelRuler
                     {
                         // Labels show unscaled units, for example position 300 at Zoom 1.5 shows
                         // 200. The text starts at the tick, to the right of it.
-                        g.DrawString(((double)position / this.Zoom).ToString("0"), fnt, Brushes.Black, position, 4);
+                        g.DrawString((position / this.Zoom).ToString("0"), fnt, Brushes.Black, position, 4);
                     }
 
                     position += this.WidthPitch;
@@ -181,7 +181,7 @@ namespace PixelRuler
                     {
                         // Distance from the right edge in unscaled units, for example position 100
                         // with a width of 400 at Zoom 1 shows 300.
-                        g.DrawString(((double)(this.FrmWidhtSize - position) / this.Zoom).ToString("0"), fnt, Brushes.Black, position, 4);
+                        g.DrawString(((this.FrmWidhtSize - position) / this.Zoom).ToString("0"), fnt, Brushes.Black, position, 4);
                     }
                     position -= this.WidthPitch;
                     i++;
