@@ -12,7 +12,7 @@ using Xunit;
 namespace PixelRuler.Tests
 {
     /// <summary>
-    /// One test a job of ../shared/jobs.md, through frmMain as Program.Main builds it, under Xvfb.
+    /// The program's jobs, through frmMain as Program.Main builds it, under Xvfb.
     /// </summary>
     public class JobTests : IDisposable
     {
@@ -87,7 +87,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J1_StartShowsTitleIconAndDefaults()
+        public void StartShowsTitleIconAndDefaults()
         {
             frmMain main = Start();
 
@@ -106,7 +106,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J2_HorizontalRulerScalesTicksAndCountsFromLeftOrRight()
+        public void HorizontalRulerScalesTicksAndCountsFromLeftOrRight()
         {
             frmMain main = Start();
             Get<TextBox>(main, "txtZoom").Text = "150";
@@ -132,7 +132,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J3_VerticalRulerScalesTicksAndCountsFromTopOrBottom()
+        public void VerticalRulerScalesTicksAndCountsFromTopOrBottom()
         {
             frmMain main = Start();
             Get<TextBox>(main, "txtZoom").Text = "150";
@@ -164,7 +164,7 @@ namespace PixelRuler.Tests
         [InlineData("Height", "99", "5", "100")]
         [InlineData("Height", "500", "1", "100")]
         [InlineData("Height", "500", "5", "19")]
-        public void J2_J3_BadEntryIsRefusedWithMessageAndNoRuler(string ruler, string size, string pitch, string zoom)
+        public void BadEntryIsRefusedWithMessageAndNoRuler(string ruler, string size, string pitch, string zoom)
         {
             frmMain main = Start();
             string field = ruler == "Width" ? "Width" : "Hight";
@@ -201,7 +201,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J4_RulersDragCloseFromMenuAndDrawWhiteTicks()
+        public void RulersDragCloseFromMenuAndDrawWhiteTicks()
         {
             frmMain main = Start();
             Get<CheckBox>(main, "chkRulerWhite").Checked = true;
@@ -232,7 +232,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J5_CompactModeOpensRulersNamedByItsLabelsWithFullFields()
+        public void CompactModeOpensRulersNamedByItsLabelsWithFullFields()
         {
             frmMain main = Start();
             Size full = main.Size;
@@ -260,7 +260,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J6_AlwaysOnTopSetsTopMost()
+        public void AlwaysOnTopSetsTopMost()
         {
             frmMain main = Start();
             Get<CheckBox>(main, "chkDispTopMost").Checked = true;
@@ -270,7 +270,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J7_FieldsAreKeptBetweenRunsButNotTheZoom()
+        public void FieldsAreKeptBetweenRunsButNotTheZoom()
         {
             frmMain main = Start();
             string[] texts = { "txtFrmWidth", "txtWidthPitch", "txtFrmHight", "txtHightPitch" };
@@ -293,7 +293,7 @@ namespace PixelRuler.Tests
         }
 
         [Fact]
-        public void J7_UnreadableFileLeavesTheDefaults()
+        public void UnreadableFileLeavesTheDefaults()
         {
             Directory.CreateDirectory(Path.GetDirectoryName(DatFile));
             File.WriteAllText(DatFile, "<PixelRulerSettings><txtFrmWidth>300");
